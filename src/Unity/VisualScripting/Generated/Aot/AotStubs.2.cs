@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// that code at runtime.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps the implicit bool conversion for the NewBehaviourScript entry. Object here

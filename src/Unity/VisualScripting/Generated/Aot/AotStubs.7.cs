@@ -8,8 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// used. No result computed below is ever read. Each method name pairs a type with one
     /// operator: op_Equality, op_Inequality or op_Implicit.
     /// </summary>
-    [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The preserve attribute goes on each method as well as the class. Nothing in this file
