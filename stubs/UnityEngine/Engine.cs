@@ -148,11 +148,15 @@ namespace UnityEngine
         {
             mainThread = Thread.CurrentThread;
             double now = clock.Elapsed.TotalSeconds;
-            if (paced && nextFrameAt > now)
+            if (!paced || nextFrameAt < now)
+            {
+                nextFrameAt = now;
+            }
+            else
             {
                 Thread.Sleep(TimeSpan.FromSeconds(nextFrameAt - now));
             }
-            nextFrameAt = Math.Max(now, nextFrameAt) + FrameTime;
+            nextFrameAt += FrameTime;
 
             frameCount++;
             Input.BeginFrame();

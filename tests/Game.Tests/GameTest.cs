@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Behavior;
 using UnityEngine;
 using Xunit;
 
@@ -14,6 +15,13 @@ public abstract class GameTest : IDisposable
     private readonly string configFolder = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString());
     private readonly TextWriter console = Console.Out;
     protected readonly StringWriter Speaker = new StringWriter();
+
+    static GameTest()
+    {
+        // Tests run on pool threads, and paced frames sleep there: keep threads free for the
+        // behaviour timers.
+        System.Threading.ThreadPool.SetMinThreads(16, 16);
+    }
 
     protected GameTest()
     {
@@ -45,11 +53,40 @@ public abstract class GameTest : IDisposable
     }
 
     /// <summary>
-    /// From the menu into Level1, as the menu's start button does.
+    /// From the menu into Level1, as the menu's start button does, past the touches of the first
+    /// frame (the play area, the first checkpoint) and their tenth of a second without hits.
     /// </summary>
     protected static void StartLevel()
     {
         Scenes.Launch();
-        Run("click MainMenu.StartGame Level1", "frames 27");
+        Run("click MainMenu.StartGame Level1", "frames 35");
+    }
+
+    /// <summary>
+    /// Waits out the fire rate and the beat (or its gap), then fires once.
+    /// </summary>
+    protected static void Shoot(bool onBeat)
+    {
+        Run("frames 13");
+        while (Game.RhythmManager.IsShootingInRhythm() != onBeat)
+        {
+            Run("frames 1");
+        }
+        Run("press Fire1");
+    }
+
+    /// <summary>
+    /// Stops the enemy's behaviour and puts it at the player's position or ahead of the gun.
+    /// </summary>
+    protected static GameObject Place(string enemy, float aheadOfGun = 0f)
+    {
+        GameObject gameObject = Scene.Named[enemy];
+        EntityBehavior behaviour = gameObject.GetComponent<EntityBehavior>();
+        if (behaviour != null)
+        {
+            behaviour.enabled = false;
+        }
+        gameObject.transform.position = aheadOfGun == 0f ? Scene.Player.transform.position : Scene.Named["FirePoint"].transform.position + new Vector3(aheadOfGun, 0f, 0f);
+        return gameObject;
     }
 }
