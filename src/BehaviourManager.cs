@@ -21,9 +21,10 @@ public class BehaviourManager : MonoBehaviour
         {
             CameraScript = CameraBehaviour.GetComponent<EntityBehavior>();
             // Copies the queue so later changes to the camera's instructions do not alter the
-            // checkpoint; Peek throws if it is empty.
+            // checkpoint; the first instruction is the one running, as in EntityBehavior. Dequeue
+            // throws if it is empty.
             NewQueue = new Queue<BaseInstruction>(CameraScript.instructions);
-            InstructionInAction = NewQueue.Peek();
+            InstructionInAction = NewQueue.Dequeue();
         }
     }
 
@@ -46,7 +47,8 @@ public class BehaviourManager : MonoBehaviour
     {
         isRestoring = true;
 
-        //set instruction back
+        //set queue and instruction back; a copy, so the checkpoint can be restored again
+        CameraScript.instructionsQueue = new Queue<BaseInstruction>(NewQueue);
         CameraScript.currentInstruction = InstructionInAction;
 
         //set song placement back

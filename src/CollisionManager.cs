@@ -38,11 +38,11 @@ public class CollisionManager : MonoBehaviour
     public void OnShootEventCollision()
     {
        ShootManager shootManager = GameManager.Instance.ShootManager;
-       // Must be called after the new bullet is appended; Last() throws on an empty list.
-       GameObject bulletLastChild = shootManager.bullets.Last();
-       // Subscribes only while under the cap; reused bullets past it keep earlier subscriptions,
-       // so handlers are not duplicated.
-       if(shootManager.bullets.Count <= shootManager.GetMaxBullets() && BulletNumber <= shootManager.GetMaxBullets())
+       // Must be called after Shoot; Last() throws on an empty list. Once the pool is full, the
+       // bullet just fired is the one reused before oldestBullet.
+       GameObject bulletLastChild = BulletNumber < shootManager.bullets.Count ? shootManager.bullets.Last() : shootManager.bullets[(shootManager.oldestBullet + shootManager.GetMaxBullets() - 1) % shootManager.GetMaxBullets()];
+       // Subscribes each new bullet once; reused bullets keep their subscription.
+       if(BulletNumber < shootManager.bullets.Count)
        {
             bulletLastChild.GetComponent<ShotEvent.ShotCollisionEvent>().ShotCollided += CollisionShot;
             BulletNumber ++;

@@ -46,10 +46,6 @@ public class DamageManager : MonoBehaviour
 
         //make the ennemy blink if he is hurt
         SpriteRenderer spriteRenderer = Ennemy.GetComponent<SpriteRenderer>();
-        // One shared coroutine: hitting a second enemy stops the first's blink, possibly leaving
-        // it transparent.
-        if (blinkCoroutine != null)
-            StopCoroutine(blinkCoroutine);
 
         // Dead enemies are hidden and skip the blink.
         if(lifePoint <= 0)
@@ -57,7 +53,7 @@ public class DamageManager : MonoBehaviour
             Ennemy.SetActive(false);
             return;
         }
-        // Started by name so the coroutine can be stopped; the method name must match.
+        // Started by name; the method name must match. Each enemy's blink runs to its end.
         blinkCoroutine = StartCoroutine("BlinkEnemy", spriteRenderer);
     }
 

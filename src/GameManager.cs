@@ -325,7 +325,7 @@ public class GameManager : MonoBehaviour
             } else {
                 Instance.bpm = sceneProps.bpm;
                 Instance.musicId = sceneProps.musicId;
-                Instance.SoundManager.PlayBGM("JSB_BADINERIE");
+                Instance.SoundManager.PlayBGM(Instance.musicId);
                 Instance.InputsManager.SwitchStateMenu();
                 Instance.HUDManager.UpdateLevelName(Instance.SoundManager.GetCurrentBGMName());
             }

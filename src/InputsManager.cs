@@ -136,7 +136,7 @@ public class InputsManager : MonoBehaviour
                 {
                     GameManager.Instance.PlayClickSound();
                     GameManager.Instance.UpdateVolumes();
-                    GameManager.Instance.SoundManager.ResumeBgmAtTime("JSB_BADINERIE", GameManager.Instance.pauseTime, 2f, 0.5f);
+                    GameManager.Instance.SoundManager.ResumeBgmAtTime(GameManager.Instance.musicId, GameManager.Instance.pauseTime, 2f, 0.5f);
                 } 
             }
             GameManager.Instance.TogglePauseGame();

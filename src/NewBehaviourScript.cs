@@ -15,10 +15,11 @@ public class NewBehaviourScript : MonoBehaviour
         BossLP = GetComponent<EntityLP>();
     }
 
-    private void OnTriggerEnter2D(Collider2D collision)
+    private void OnDisable()
     {
-        // Hides boss fire only once a player bullet hits while life is already zero or less.
-        if (collision.gameObject.CompareTag("PlayerBullet") && BossLP.GetLifePoint <= 0)
+        // The killing hit disables the boss (DamageManager.EnnemyShot): with no life left, its fire
+        // is hidden too.
+        if (BossLP.GetLifePoint <= 0)
         {
             if (BC_TirBoss != null)
             {

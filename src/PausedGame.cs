@@ -8,7 +8,7 @@ public class PausedGame : MonoBehaviour
         GameManager.Instance.PlayClickSound();
         GameManager.Instance.UpdateVolumes();
         // Resumes the music from pauseTime with the same fade arguments the settings panel uses.
-        GameManager.Instance.SoundManager.ResumeBgmAtTime("JSB_BADINERIE", GameManager.Instance.pauseTime, 2f, 0.5f, 0, 1);
+        GameManager.Instance.SoundManager.ResumeBgmAtTime(GameManager.Instance.musicId, GameManager.Instance.pauseTime, 2f, 0.5f, 0, 1);
         GameManager.Instance.TogglePauseGame();
         gameObject.SetActive(false);
     }

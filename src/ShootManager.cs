@@ -79,7 +79,7 @@ public class ShootManager : MonoBehaviour
             // White marks a shot in rhythm, black an off-beat one.
             newBullet.GetComponent<Renderer>().material.color = GameManager.Instance.RhythmManager.IsShootingInRhythm() ? Color.white : Color.black;
             bullets.Add(newBullet);
-            newBullet.AddComponent<Properties.BulletProperties>().Initialize(bullets.Count, newBullet.transform);
+            newBullet.AddComponent<Properties.BulletProperties>().Initialize(bullets.Count, bulletsParent);
 
             Rigidbody2D rb = newBullet.GetComponent<Rigidbody2D>();
             if (rb != null)
@@ -97,7 +97,7 @@ public class ShootManager : MonoBehaviour
             // Reactivated because ClearBullets may have disabled it.
             reusedBullet.SetActive(true);
             var bulletProperties = reusedBullet.GetOrAddComponent<Properties.BulletProperties>();
-            bulletProperties.Initialize(bullets.Count, reusedBullet.transform);
+            bulletProperties.Initialize(bullets.Count, bulletsParent);
             bulletProperties.ResetTimeElapsed();
             Rigidbody2D reusedBody = reusedBullet.GetComponent<Rigidbody2D>();
             if (reusedBody != null)

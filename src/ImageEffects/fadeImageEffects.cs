@@ -20,9 +20,7 @@
 
     public IEnumerator FadeEffectChildren(GameObject GO_Effect, float speedFade, float stopFade=1f)
     {
-        // The group check always uses 1 as the stop value, so the stopFade argument has no effect
-        // here.
-        while (!EndTransitionFadeGroup(GO_Effect, 1f))
+        while (!EndTransitionFadeGroup(GO_Effect, stopFade))
         {
             FadeAllObject(GO_Effect, speedFade);
             yield return null;

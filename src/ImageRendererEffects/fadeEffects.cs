@@ -21,8 +21,7 @@
 
     public IEnumerator FadeEffectChildren(GameObject GO_Effect, float speedFade, float stopFade=1f)
     {
-        // The stop value is fixed at 1 whatever stopFade is passed.
-        while (!EndTransitionFadeGroup(GO_Effect, 1f))
+        while (!EndTransitionFadeGroup(GO_Effect, stopFade))
         {
             FadeAllObject(GO_Effect, speedFade);
             yield return null;

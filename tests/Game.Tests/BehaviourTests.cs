@@ -141,4 +141,20 @@ public class BehaviourTests : GameTest
         }
         Assert.InRange(returns, 3, 5);
     }
+
+    [Fact]
+    public void FacingAcceptsTheToleranceOnEitherSideOfTheTarget()
+    {
+        GameObject entity = Entity("Entity");
+        EntityFacingPointCondition facing = Condition<EntityFacingPointCondition>();
+        facing.affectedEntity = entity;
+        facing.toleranceInDegrees = 1f;
+        holder.SetActive(true);
+        facing.target = Entity("Above", 10f, 0.1f);
+        Assert.True(facing.Evaluate());
+        facing.target = Entity("Below", 10f, -0.1f);
+        Assert.True(facing.Evaluate());
+        entity.transform.Rotate(0f, 0f, 2f);
+        Assert.False(facing.Evaluate());
+    }
 }

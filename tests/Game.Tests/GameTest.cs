@@ -13,8 +13,8 @@ using Xunit;
 public abstract class GameTest : IDisposable
 {
     private readonly string configFolder = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString());
-    private readonly TextWriter console = Console.Out;
-    protected readonly StringWriter Speaker = new StringWriter();
+    private readonly TextWriter console = Console.Out, errorConsole = Console.Error;
+    protected readonly StringWriter Speaker = new StringWriter(), Errors = new StringWriter();
 
     static GameTest()
     {
@@ -29,12 +29,14 @@ public abstract class GameTest : IDisposable
         Engine.Reset();
         Engine.paced = false;
         Console.SetOut(Speaker);
+        Console.SetError(Errors);
     }
 
     public void Dispose()
     {
         Engine.Reset();
         Console.SetOut(console);
+        Console.SetError(errorConsole);
         if (Directory.Exists(configFolder))
         {
             Directory.Delete(configFolder, true);

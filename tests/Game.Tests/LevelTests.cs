@@ -221,6 +221,8 @@ public class LevelTests : GameTest
         // Turned, tracked the player for a while, went home.
         Assert.NotEqual(0f, hunter.transform.eulerAngles.z);
         Assert.InRange(hunterFarthest, 0.5f, 2f);
+        // Turned to the player and fired its burst.
+        Assert.InRange(Scene.Named["Turret"].transform.childCount, 2, 8);
         // Three shots a volley.
         Assert.InRange(Scene.BossShoots.transform.childCount, 3, 6);
         // Six seconds to the right, then on to the waypoint.
@@ -240,5 +242,45 @@ public class LevelTests : GameTest
         float satelliteX = Scene.Named["Satellite"].transform.position.x;
         Run("frames 20");
         Assert.NotEqual(satelliteX, Scene.Named["Satellite"].transform.position.x);
+    }
+
+    [Fact]
+    public void AHitPutsTheCameraPathBackAsItWasAtTheCheckpoint()
+    {
+        StartLevel();
+        EntityBehavior path = Scene.CameraPath.GetComponent<EntityBehavior>();
+        BaseInstruction[] after = path.instructionsQueue.ToArray();
+        path.currentInstruction.condition.ForceFulfill();
+        Run("frames 2");
+        Assert.Same(after[0], path.currentInstruction);
+        Place("Drone");
+        Run("frames 1");
+        Assert.Same(after[0], path.currentInstruction);
+        Assert.Equal(new[] { after[1] }, path.instructionsQueue.ToArray());
+    }
+
+    [Fact]
+    public void TheLevelPlaysAndResumesItsOwnMusic()
+    {
+        Scenes.Launch();
+        Game.scenesProps["Level1"] = new GameManager.SceneProperties { bpm = 100f, musicId = "VIOLINCONCERT" };
+        Run("click MainMenu.StartGame Level1", "frames 35");
+        Assert.Equal(("VIOLINCONCERT", 100f), (Game.SoundManager.GetCurrentBGMId(), Game.GetBPM()));
+        Run("press Cancel", "press Cancel");
+        Assert.Equal("VIOLINCONCERT", Game.SoundManager.GetCurrentBGMId());
+        Run("press Cancel", "click PausedGame.Resume");
+        Assert.Equal("VIOLINCONCERT", Game.SoundManager.GetCurrentBGMId());
+    }
+
+    [Fact]
+    public void WhenTheBossDiesItsFireStops()
+    {
+        StartLevel();
+        GameObject boss = Place("Boss", aheadOfGun: 3f);
+        boss.GetComponent<EntityLP>().SetLifePoint(1);
+        Shoot(onBeat: false);
+        Run("frames 10");
+        Assert.False(boss.activeSelf);
+        Assert.False(Scene.BossShoots.activeSelf || Scene.BossFire.activeSelf);
     }
 }

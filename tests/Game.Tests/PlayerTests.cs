@@ -45,6 +45,8 @@ public class PlayerTests : GameTest
         int shots = Speaker.ToString().Split("PLAYER: \"Shoot\"").Length - 1;
         Assert.Equal(9, shots);
         Assert.Equal((5, 4), (Game.ShootManager.bullets.Count, Game.ShootManager.oldestBullet));
+        Assert.All(Game.ShootManager.bullets, bullet => Assert.Same(Scene.Named["Bullets"].transform, bullet.transform.parent));
+        Assert.DoesNotContain("child of itself", Errors.ToString());
     }
 
     [Fact]
@@ -118,5 +120,49 @@ public class PlayerTests : GameTest
         Shoot(onBeat: false);
         Assert.True(Game.ShootManager.bullets[1].activeSelf);
         Assert.Equal(5, Game.ShootManager.bullets.Count);
+    }
+
+    [Fact]
+    public void RecycledBulletsCarryTheBeatOfTheirShotAndHitOnce()
+    {
+        StartLevel();
+        for (int i = 0; i < 5; i++)
+        {
+            Shoot(onBeat: false);
+        }
+        Run("frames 40");
+        EntityLP drone = Place("Drone", aheadOfGun: 2f).GetComponent<EntityLP>();
+        Shoot(onBeat: true);
+        Run("frames 6");
+        Assert.Equal(1, drone.LifePoint);
+
+        drone.transform.position += new Vector3(0f, 3f, 0f);
+        for (int i = 0; i < 3; i++)
+        {
+            Shoot(onBeat: false);
+        }
+        Run("frames 40");
+        drone.SetLifePoint(3);
+        Place("Drone", aheadOfGun: 2f);
+        Shoot(onBeat: false);
+        Run("frames 6");
+        Assert.Equal(2, drone.LifePoint);
+    }
+
+    [Fact]
+    public void EachHitEnemysBlinkRunsToItsEnd()
+    {
+        StartLevel();
+        GameObject drone = Scene.Named["Drone"];
+        SpriteRenderer sprite = drone.GetComponent<SpriteRenderer>();
+        Game.DamageManager.EnnemyShot(Game, drone, false);
+        for (int i = 0; i < 10 && sprite.color.a > 0f; i++)
+        {
+            Run("frames 1");
+        }
+        Assert.Equal(0f, sprite.color.a);
+        Game.DamageManager.EnnemyShot(Game, Scene.Named["Turret"], false);
+        Run("frames 20");
+        Assert.Equal(1f, sprite.color.a);
     }
 }

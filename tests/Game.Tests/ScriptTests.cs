@@ -119,4 +119,20 @@ public class ScriptTests : GameTest
         Run("frames 70");
         Assert.Equal(22000f, Scene.Filter.cutoffFrequency);
     }
+
+    [Fact]
+    public void FadingAGroupStopsAtItsLimit()
+    {
+        MonoBehaviour runner = new GameObject("Runner").AddComponent<GameOver>();
+        GameObject images = new GameObject("Images"), sprites = new GameObject("Sprites");
+        Image image = Child<Image>(images);
+        image.color = new Color(1f, 1f, 1f, 0f);
+        SpriteRenderer sprite = Child<SpriteRenderer>(sprites);
+        sprite.material.color = new Color(1f, 1f, 1f, 0f);
+        runner.StartCoroutine(new fadeImageEffects().FadeEffectChildren(images, 2f, 0.5f));
+        runner.StartCoroutine(new fadeEffects().FadeEffectChildren(sprites, 2f, 0.5f));
+        Run("frames 40");
+        Assert.InRange(image.color.a, 0.5f, 0.55f);
+        Assert.InRange(sprite.material.color.a, 0.5f, 0.55f);
+    }
 }

@@ -15,9 +15,15 @@ namespace Behavior.Condition
         {
             var direction = new Vector3(target.transform.position.x - affectedEntity.transform.position.x, target.transform.position.y - affectedEntity.transform.position.y, 0);
 
-            // The Z angle comes back in [0, 360), so only small positive offsets pass. An offset
-            // of -1° reads as 359.
-            return IsFulfilled = Quaternion.FromToRotation(direction, affectedEntity.transform.right).eulerAngles.z <= toleranceInDegrees;
+            var angle = Quaternion.FromToRotation(direction, affectedEntity.transform.right).eulerAngles.z;
+            //Find an equivalent angle in [-180, 180]
+            if (angle > 180)
+            {
+                angle -= 360;
+            }
+
+            // Offsets on either side of the target pass. An offset of -1° reads as 359 first.
+            return IsFulfilled = Mathf.Abs(angle) <= toleranceInDegrees;
         }
     }
 }
