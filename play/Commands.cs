@@ -159,6 +159,11 @@ public static class Commands
                 + $"power {scene.PowerGauge.fillAmount:0.00} (outline {(outline.enabled ? "on" : "off")} {outline.effectDistance.x:0.00}), song {scene.SongGauge.fillAmount:0.00}");
         }
         status.AppendLine("canvases: " + string.Join(", ", UnityEngine.Object.FindObjectsOfType<CanvasGroup>().Select(c => $"{c.name} {c.alpha:0.00}")));
+        foreach (SlidersManager sliders in UnityEngine.Object.FindObjectsOfType<SlidersManager>())
+        {
+            status.AppendLine($"settings: master {Scenes.Read<Slider>(sliders, "masterSlider").value:0.00}, music {Scenes.Read<Slider>(sliders, "musicSlider").value:0.00}, "
+                + $"sfx {Scenes.Read<Slider>(sliders, "sfxSlider").value:0.00}, resolution {Scenes.Read<TMP_Dropdown>(sliders, "dropdownScreenSize").value}, fullscreen {Scenes.Read<Toggle>(sliders, "toggleFullScreen").isOn}");
+        }
         status.AppendLine($"player {At(scene.Player)}, gun {scene.Gun.transform.eulerAngles.z:0.0} deg, light {scene.Player.GetComponent<Light>().color}");
         if (scene.ListEnnemis != null)
         {

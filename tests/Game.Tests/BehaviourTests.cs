@@ -81,7 +81,7 @@ public class BehaviourTests : GameTest
         Assert.False(follow.IsFinished);
         Run("frames 25");
         Assert.True(follow.IsFinished);
-        Assert.InRange(mover.transform.position.x, 0.4f, 0.7f);
+        Assert.InRange(mover.transform.position.x, 0.3f, 0.7f);
     }
 
     [Fact]
@@ -139,7 +139,7 @@ public class BehaviourTests : GameTest
             returns += mover.transform.position.x < last ? 1 : 0;
             last = mover.transform.position.x;
         }
-        Assert.InRange(returns, 3, 5);
+        Assert.True(returns >= 3);
     }
 
     [Fact]

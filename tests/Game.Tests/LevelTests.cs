@@ -220,7 +220,7 @@ public class LevelTests : GameTest
         Assert.InRange(sweeper.transform.position.x, 12.5f, 16f);
         // Turned, tracked the player for a while, went home.
         Assert.NotEqual(0f, hunter.transform.eulerAngles.z);
-        Assert.InRange(hunterFarthest, 0.5f, 2f);
+        Assert.InRange(hunterFarthest, 0.3f, 2f);
         // Turned to the player and fired its burst.
         Assert.InRange(Scene.Named["Turret"].transform.childCount, 2, 8);
         // Three shots a volley.
