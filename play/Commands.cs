@@ -58,7 +58,7 @@ public static class Commands
                     break;
             }
         }
-        catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is KeyNotFoundException || e is InvalidOperationException || e is ArgumentNullException)
+        catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is KeyNotFoundException || e is InvalidOperationException || e is ArgumentNullException || e is System.Reflection.TargetParameterCountException)
         {
             output.WriteLine("can't do \"" + line + "\": " + e.Message);
         }

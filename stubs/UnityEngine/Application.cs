@@ -130,10 +130,16 @@ namespace UnityEngine.SceneManagement
         }
 
         /// <summary>
-        /// The load happens at the start of the next frame.
+        /// The load happens at the start of the next frame. A scene the build doesn't have
+        /// unloads nothing: an error line, and no operation.
         /// </summary>
         public static AsyncOperation LoadSceneAsync(string sceneName)
         {
+            if (!Engine.scenes.ContainsKey(sceneName))
+            {
+                Engine.LogError("Scene '" + sceneName + "' couldn't be loaded: it is not in the build.");
+                return null;
+            }
             Engine.pendingLoad = new AsyncOperation();
             Engine.pendingScene = sceneName;
             return Engine.pendingLoad;

@@ -30,7 +30,7 @@ namespace UnityEngine
         internal static AsyncOperation pendingLoad;
         internal static string pendingScene;
 
-        private static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
+        internal static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
         private static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
         private static List<(Collider2D, Collider2D)> overlaps = new List<(Collider2D, Collider2D)>();
         private static Thread mainThread = Thread.CurrentThread;
