@@ -68,7 +68,9 @@ public class DamagesAnimation : MonoBehaviour
         float x = Random.Range(-1f, 1f);
         float y = Random.Range(-1f, 1f);
         
-        while (elapsed < shakeDuration)
+        // Runs on past the duration to pair a last offset with its opposite, so the camera ends
+        // where it started.
+        while (elapsed < shakeDuration || reverse)
         {
             // Frames alternate between a random offset and its opposite, so consecutive pairs
             // roughly cancel.
@@ -86,8 +88,6 @@ public class DamagesAnimation : MonoBehaviour
             }
 
             Vector3 decalage = new Vector3(x * shakeMagnitude, y * shakeMagnitude, 0f);
-            // Offsets accumulate into localPosition and are never undone, so an odd frame count
-            // leaves a residual displacement.
             cameraTransform.localPosition += decalage;
             elapsed += Time.deltaTime;
 
@@ -109,8 +109,8 @@ public class DamagesAnimation : MonoBehaviour
     {
         float elapsedTime = 0f;
         // Resumes from the current amount, so an interrupted dissolve continues rather than
-        // restarting.
-        float startAmount = materialPlayer.GetFloat("_DissolveAmount");
+        // restarting. The fade holds it whole; the dissolve holds a quarter of it.
+        float startAmount = materialPlayer.GetFloat("_FadeAmount");
 
         while (elapsedTime < dissolveDuration)
         {

@@ -103,8 +103,8 @@ public class InputsManager : MonoBehaviour
 
     private void FixedUpdate()
     {
-        // Runs every physics step, so the active device follows whichever was moved last;
-        // controllerType starts as Keyboard, the first enum value.
+        // Runs every physics step, so the active device follows whichever was moved last, unless
+        // paused; controllerType starts as Keyboard, the first enum value.
         AutoSwitchController();
         //----Movement and rotate
         if(IsNotPaused() && !GameManager.Instance.isGamePause())
@@ -272,7 +272,11 @@ public class InputsManager : MonoBehaviour
 
     private void ChangeController(ControllerType cType)
     {
-        controllerType = cType;
+        // A paused controller stays paused when the mouse or stick moves.
+        if (IsNotPaused())
+        {
+            controllerType = cType;
+        }
     }
 
     public void PauseController()

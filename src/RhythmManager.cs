@@ -47,7 +47,9 @@ public class RhythmManager : MonoBehaviour
         }
         
         GameManager.Instance.ShootManager.OnShoot += ShowShootInRhythm;
-        ObstacleBehaviour.SpeedBPM = beatTime * 2f;
+        // The obstacles' animation speed: 1 at 120 BPM, where two beats last a second, and slower
+        // for slower music.
+        ObstacleBehaviour.SpeedBPM = 1f / (beatTime * 2f);
 
         while (true)
         {

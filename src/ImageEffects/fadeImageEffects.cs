@@ -87,13 +87,16 @@
                     for (int j = 0; j < cloud.transform.childCount; j++)
                     {
                     // A child with no Image is passed to the Renderer-based fader, so a hierarchy
-                    // can mix UI and world objects.
-                    if(cloud.transform.GetChild(j).gameObject.GetComponent<Image>()!=null){
-                        FadeAllObject(cloud.transform.GetChild(j).gameObject, fadeSpeed);
+                    // can mix UI and world objects. Each grandchild fades, then its own children.
+                    GameObject grandChild = cloud.transform.GetChild(j).gameObject;
+                    if(grandChild.GetComponent<Image>()!=null){
+                        grandChild.GetComponent<Image>().color = Fade(grandChild, fadeSpeed);
+                        FadeAllObject(grandChild, fadeSpeed);
                     }
                     else{
                         ImageRendererEffects.fadeEffects fadeRenderEffects = new ImageRendererEffects.fadeEffects();
-                        fadeRenderEffects.FadeAllObject(cloud.transform.GetChild(j).gameObject, fadeSpeed);
+                        grandChild.GetComponent<Renderer>().material.color = fadeRenderEffects.Fade(grandChild, fadeSpeed);
+                        fadeRenderEffects.FadeAllObject(grandChild, fadeSpeed);
                     }
                     }
                 }

@@ -84,8 +84,10 @@
                     for (int j = 0; j < cloud.transform.childCount; j++)
                     {
                         // Every descendant is fetched with GetComponent<Renderer>, so each one
-                        // must have a Renderer.
-                        FadeAllObject(cloud.transform.GetChild(j).gameObject, fadeSpeed);
+                        // must have a Renderer. Each grandchild fades, then its own children.
+                        GameObject grandChild = cloud.transform.GetChild(j).gameObject;
+                        grandChild.GetComponent<Renderer>().material.color = Fade(grandChild, fadeSpeed);
+                        FadeAllObject(grandChild, fadeSpeed);
                     }
                 }
             }

@@ -82,6 +82,11 @@ public class BehaviourTests : GameTest
         Run("frames 25");
         Assert.True(follow.IsFinished);
         Assert.InRange(mover.transform.position.x, 0.3f, 0.7f);
+
+        halfSecond.durationInSeconds = 0f;
+        follow.Reset();
+        Run("frames 5");
+        Assert.True(follow.IsFinished);
     }
 
     [Fact]
@@ -102,6 +107,22 @@ public class BehaviourTests : GameTest
         Run("frames 50");
         Assert.Equal(3, shooter.transform.childCount);
         Assert.True(shoot.IsFinished);
+    }
+
+    [Fact]
+    public void AnAimUnderAConditionItCannotRateFinishesEvenAfterASlowFrame()
+    {
+        GameObject aimer = Entity("Aimer"), point = Entity("Point", 5f, 5f);
+        EntityAtPointCondition atPoint = Condition<EntityAtPointCondition>();
+        atPoint.affectedEntity = aimer;
+        atPoint.goToLocation = point;
+        AimAtInstruction aim = Instruction<AimAtInstruction>(atPoint);
+        aim.target = point;
+        aim.GameObject = aimer;
+        aim.Reset();
+        System.Threading.Thread.Sleep(100);
+        aim.Execute(0.02f);
+        Assert.True(aim.IsFinished);
     }
 
     [Fact]

@@ -40,6 +40,8 @@ public class LevelTests : GameTest
             shaken |= Scene.Camera.transform.position.y != 0f;
         }
         Assert.True(shaken);
+        Run("frames 20");
+        Assert.Equal(0f, Scene.Camera.transform.position.y, 4);
     }
 
     [Fact]
@@ -95,6 +97,11 @@ public class LevelTests : GameTest
         Assert.Equal(("Level1", 3, false), (SceneManager.GetActiveScene().name, Lives, Game.isGamePause()));
         Run("frames 10");
         GameOverNow();
+        Run("frames 10");
+        Material body = Scene.Player.GetComponent<Renderer>().material;
+        float faded = body.GetFloat("_FadeAmount");
+        Game.DamagesAnimation.DissolvePlayer(null, System.EventArgs.Empty);
+        Assert.Equal((faded, faded / 4), (body.GetFloat("_FadeAmount"), body.GetFloat("_DissolveAmount")));
         Run("frames 60", "click GameOver.Menu", "frames 1");
         Assert.Equal("Menu", SceneManager.GetActiveScene().name);
     }
@@ -242,6 +249,10 @@ public class LevelTests : GameTest
         float satelliteX = Scene.Named["Satellite"].transform.position.x;
         Run("frames 20");
         Assert.NotEqual(satelliteX, Scene.Named["Satellite"].transform.position.x);
+
+        Game.scenesProps["Level1"] = new GameManager.SceneProperties { bpm = 60f, musicId = "JSB_BADINERIE" };
+        Run("press Cancel", "click PausedGame.Restart", "frames 30");
+        Assert.Equal(0.5f, Scene.Named["Rock"].GetComponent<Animator>().GetFloat("SpeedBPM"));
     }
 
     [Fact]

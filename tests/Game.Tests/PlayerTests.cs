@@ -30,6 +30,12 @@ public class PlayerTests : GameTest
         Assert.Equal(270f, GunAngle, 0);
         Run("hold mouse=1200,1080", "frames 60");
         Assert.Equal(MouseAngle(), GunAngle, 0);
+
+        float angle = GunAngle;
+        Scene.Player.GetComponent<InputsManager>().PauseController();
+        Run("hold Horizontal=-1 mouse=100,100", "frames 20");
+        Assert.Equal(offset.x, Scene.Player.transform.position.x - Scene.Camera.transform.position.x, 3);
+        Assert.Equal(angle, GunAngle);
     }
 
     [Fact]

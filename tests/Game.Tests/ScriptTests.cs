@@ -129,10 +129,18 @@ public class ScriptTests : GameTest
         image.color = new Color(1f, 1f, 1f, 0f);
         SpriteRenderer sprite = Child<SpriteRenderer>(sprites);
         sprite.material.color = new Color(1f, 1f, 1f, 0f);
+        Image innerImage = Child<Image>(image.gameObject);
+        innerImage.color = new Color(1f, 1f, 1f, 0f);
+        SpriteRenderer innerSprite = Child<SpriteRenderer>(image.gameObject), spriteOfSprite = Child<SpriteRenderer>(sprite.gameObject);
+        innerSprite.material.color = spriteOfSprite.material.color = new Color(1f, 1f, 1f, 0f);
         runner.StartCoroutine(new fadeImageEffects().FadeEffectChildren(images, 2f, 0.5f));
         runner.StartCoroutine(new fadeEffects().FadeEffectChildren(sprites, 2f, 0.5f));
         Run("frames 40");
         Assert.InRange(image.color.a, 0.5f, 0.55f);
         Assert.InRange(sprite.material.color.a, 0.5f, 0.55f);
+        // The children of each child fade with it.
+        Assert.InRange(innerImage.color.a, 0.5f, 0.55f);
+        Assert.InRange(innerSprite.material.color.a, 0.5f, 0.55f);
+        Assert.InRange(spriteOfSprite.material.color.a, 0.5f, 0.55f);
     }
 }

@@ -33,9 +33,9 @@ namespace Behavior.Condition
         {
             DisposeTimer();
 
-            // A one-shot timer. A duration of 0 gives an interval of 0 ms, which System.Timers
-            // rejects.
-            timer = new Timer(durationInSeconds * 1000) { AutoReset = false, Enabled = true };
+            // A one-shot timer. System.Timers rejects an interval of 0 ms, so a duration of 0
+            // waits the shortest one, 1 ms.
+            timer = new Timer(System.Math.Max(durationInSeconds * 1000, 1)) { AutoReset = false, Enabled = true };
             timer.Elapsed += Timer_ticked;
             timerStarted = false;
 

@@ -51,8 +51,10 @@ namespace Behavior.Instruction
             else
             {
                 taskAngle = 0;
-                // Any other condition type finishes at once with no rotation.
+                // Any other condition type finishes at once with no rotation. No tick may evaluate
+                // the condition again and undo that.
                 condition.ForceFulfill();
+                timer?.Stop();
             }
 
             task = new Task.RotateTask(GameObject, taskAngle);

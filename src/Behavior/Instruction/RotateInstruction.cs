@@ -36,8 +36,9 @@ namespace Behavior.Instruction
             else
             {
                 taskAngle = 0;
-                // Other condition types finish at once.
+                // Other condition types finish at once; no tick may evaluate them again.
                 condition.ForceFulfill();
+                timer?.Stop();
             }
 
             task = new Task.RotateTask(GameObject, taskAngle);
