@@ -6,7 +6,7 @@ using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
-/// Jobs 10 to 19: hits, checkpoints, game over, pause, the end, the HUD, spawners, behaviours,
+/// Inside a level: hits, checkpoints, game over, pause, the end, the HUD, spawners, behaviours,
 /// obstacles.
 /// </summary>
 public class LevelTests : GameTest

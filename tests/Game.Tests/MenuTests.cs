@@ -8,7 +8,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Jobs 1 to 5: launch, settings, start a level, quit, the DOOM code.
+/// The menu: launch, settings, start a level, quit, the DOOM code.
 /// </summary>
 public class MenuTests : GameTest
 {

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 6 to 9: move and aim, shoot, the rhythm, hitting enemies.
+/// The player: move and aim, shoot, the rhythm, hitting enemies.
 /// </summary>
 public class PlayerTests : GameTest
 {

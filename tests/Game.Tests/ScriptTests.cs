@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Jobs 20 to 22, on objects built here: the 3D collision scripts, the fade helpers, AudioLauncher.
+/// On objects built here: the 3D collision scripts, the fade helpers, AudioLauncher.
 /// </summary>
 public class ScriptTests : GameTest
 {
