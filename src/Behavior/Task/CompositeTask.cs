@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
@@ -28,7 +27,7 @@ namespace Behavior.Task
         public override void Execute(float deltaTime)
         {
             // I don't like that I have to convert a ConcurrentCollection to a Collection to iterate over it  ¬_¬
-            (Tasks as IEnumerable<BaseTask>).ToList().ForEach(t => t.Execute(deltaTime));
+            Tasks.ToList().ForEach(t => t.Execute(deltaTime));
         }
     }
 }
