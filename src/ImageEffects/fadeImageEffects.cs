@@ -87,7 +87,8 @@
                     for (int j = 0; j < cloud.transform.childCount; j++)
                     {
                     // A child with no Image is passed to the Renderer-based fader, so a hierarchy
-                    // can mix UI and world objects. Each grandchild fades, then its own children.
+                    // can mix UI and world objects. A grandchild with an Image or a Renderer fades,
+                    // then its own children; one with neither is only passed on, so its children fade.
                     GameObject grandChild = cloud.transform.GetChild(j).gameObject;
                     if(grandChild.GetComponent<Image>()!=null){
                         grandChild.GetComponent<Image>().color = Fade(grandChild, fadeSpeed);
@@ -95,7 +96,9 @@
                     }
                     else{
                         ImageRendererEffects.fadeEffects fadeRenderEffects = new ImageRendererEffects.fadeEffects();
-                        grandChild.GetComponent<Renderer>().material.color = fadeRenderEffects.Fade(grandChild, fadeSpeed);
+                        if(grandChild.GetComponent<Renderer>()!=null){
+                            grandChild.GetComponent<Renderer>().material.color = fadeRenderEffects.Fade(grandChild, fadeSpeed);
+                        }
                         fadeRenderEffects.FadeAllObject(grandChild, fadeSpeed);
                     }
                     }

@@ -83,10 +83,13 @@
                 {
                     for (int j = 0; j < cloud.transform.childCount; j++)
                     {
-                        // Every descendant is fetched with GetComponent<Renderer>, so each one
-                        // must have a Renderer. Each grandchild fades, then its own children.
+                        // A grandchild with a Renderer fades, then its own children; one without
+                        // is only passed on, so its children fade.
                         GameObject grandChild = cloud.transform.GetChild(j).gameObject;
-                        grandChild.GetComponent<Renderer>().material.color = Fade(grandChild, fadeSpeed);
+                        if (grandChild.GetComponent<Renderer>() != null)
+                        {
+                            grandChild.GetComponent<Renderer>().material.color = Fade(grandChild, fadeSpeed);
+                        }
                         FadeAllObject(grandChild, fadeSpeed);
                     }
                 }

@@ -133,6 +133,12 @@ public class ScriptTests : GameTest
         innerImage.color = new Color(1f, 1f, 1f, 0f);
         SpriteRenderer innerSprite = Child<SpriteRenderer>(image.gameObject), spriteOfSprite = Child<SpriteRenderer>(sprite.gameObject);
         innerSprite.material.color = spriteOfSprite.material.color = new Color(1f, 1f, 1f, 0f);
+        // A plain holder, with no Image and no Renderer, under a child of each group.
+        GameObject imageHolder = new GameObject("ImageHolder"), spriteHolder = new GameObject("SpriteHolder");
+        imageHolder.transform.parent = image.transform;
+        spriteHolder.transform.parent = sprite.transform;
+        SpriteRenderer heldImageSprite = Child<SpriteRenderer>(imageHolder), heldSprite = Child<SpriteRenderer>(spriteHolder);
+        heldImageSprite.material.color = heldSprite.material.color = new Color(1f, 1f, 1f, 0f);
         runner.StartCoroutine(new fadeImageEffects().FadeEffectChildren(images, 2f, 0.5f));
         runner.StartCoroutine(new fadeEffects().FadeEffectChildren(sprites, 2f, 0.5f));
         Run("frames 40");
@@ -142,5 +148,7 @@ public class ScriptTests : GameTest
         Assert.InRange(innerImage.color.a, 0.5f, 0.55f);
         Assert.InRange(innerSprite.material.color.a, 0.5f, 0.55f);
         Assert.InRange(spriteOfSprite.material.color.a, 0.5f, 0.55f);
+        Assert.InRange(heldImageSprite.material.color.a, 0.5f, 0.55f);
+        Assert.InRange(heldSprite.material.color.a, 0.5f, 0.55f);
     }
 }
